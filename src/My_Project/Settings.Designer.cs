@@ -1,0 +1,43 @@
+namespace WordToHtml.My {
+    
+    
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal sealed class MySettings : global::System.Configuration.ApplicationSettingsBase {
+        private static bool addedHandler;
+        private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
+        private static object addedHandlerLockObject = new object();
+        public MySettings() {
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        private static void AutoSaveSettings(global::System.Object sender, global::System.EventArgs e) {
+            if (My.MyProject.Application.SaveMySettingsOnExit) {
+                My.MySettingsProperty.Settings.Save();
+            }
+        }
+        public static MySettings Default {
+            get {
+                if ((addedHandler == false)) {
+                    object obj = addedHandlerLockObject;
+                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
+                    bool gotLock = false;
+                    try {
+                        global::System.Threading.Monitor.Enter(obj, ref gotLock);
+                        if ((addedHandler == false)) {
+                            My.MyProject.Application.Shutdown += AutoSaveSettings;
+                            addedHandler = true;
+                        }
+                    }
+                    finally {
+                        if ((gotLock == true)) {
+                            global::System.Threading.Monitor.Exit(obj);
+                        }
+                    }
+                }
+                return defaultInstance;
+            }
+        }
+    }
+}
