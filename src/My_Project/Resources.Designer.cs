@@ -1,0 +1,23 @@
+namespace WordToHtml.My.Resources {
+    
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal sealed class Resources {
+        private static global::System.Resources.ResourceManager resourceMan;
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("WordToHtml.My_Project.Resources", typeof(Resources).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+        internal static global::System.Drawing.Bitmap download {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("download")));
+            }
+        }
+    }
+}
