@@ -51,11 +51,8 @@ namespace WordToHtml {
             {
                 Application wrd = (Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("000209FF-0000-0000-C000-000000000046")));
 
-                Documents documents = wrd.Documents;
-                Document document;
-
                 //Open the Word Document and set it to a valid object for use.
-                document = documents.Open(sFileDoc, false);
+                Document document = wrd.Documents.Open(sFileDoc, false);
 
                 //Save the Word Document as an Html Document
                 ((Microsoft.Office.Interop.Word._Document)document).SaveAs(sFileHtml, Microsoft.Office.Interop.Word.WdSaveFormat.wdFormatFilteredHTML);
