@@ -55,10 +55,10 @@ namespace WordToHtml {
                 Document document = wrd.Documents.Open(sFileDoc, false);
 
                 //Save the Word Document as an Html Document
-                ((Microsoft.Office.Interop.Word._Document)document).SaveAs(sFileHtml, Microsoft.Office.Interop.Word.WdSaveFormat.wdFormatFilteredHTML);
+                document.SaveAs(sFileHtml, WdSaveFormat.wdFormatFilteredHTML);
 
                 //Close the document
-                ((Microsoft.Office.Interop.Word._Document)document).Close(false);
+                document.Close(false);
             }
             catch (Exception e)
             {
